@@ -54,6 +54,19 @@ namespace VIDEOCAPLib {
 	}
 
 	/// <summary>
+	/// What new VideoInputs() creates VideoInputsClass through; it has the GUID of IVideoInputs.
+	/// </summary>
+	[ComImport, Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C"), CoClass(typeof(VideoInputsClass))]
+	public interface VideoInputs : IVideoInputs
+	{
+	}
+
+	[ComImport, Guid("5B0BD413-EBC9-4B48-9F99-414B25C867CE"), CoClass(typeof(WMVProfilesClass))]
+	public interface WMVProfiles : IWMVProfiles
+	{
+	}
+
+	/// <summary>
 	/// Dispatch-only interface (InterfaceType 2): every call goes through IDispatch by DispId, so
 	/// the DispId values must keep matching the control's type library, while member order and
 	/// names here do not affect binding.
@@ -256,5 +269,152 @@ namespace VIDEOCAPLib {
 		[DispId(162), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object SnapShot2ByteArray();
+
+		/// <summary>
+		/// The properties carry the DispIds that AxVideoCap gives them. OLE_COLOR values cross as
+		/// uint; the AxHost wrapper converts them to and from System.Drawing.Color.
+		/// </summary>
+		[DispId(1)] short Device { get; set; }
+		[DispId(2)] short VideoFormat { get; set; }
+		[DispId(3)] Devices Devices { get; set; }
+		[DispId(4)] VideoFormats VideoFormats { get; set; }
+		[DispId(5)] VideoCompressors VideoCompressors { get; set; }
+		[DispId(6)] bool CaptureMode { get; set; }
+		[DispId(7)] string CaptureFileName { get; set; }
+		[DispId(8)] Brightness Brightness { get; set; }
+		[DispId(9)] Contrast Contrast { get; set; }
+		[DispId(10)] Hue Hue { get; set; }
+		[DispId(11)] Saturation Saturation { get; set; }
+		[DispId(12)] Sharpness Sharpness { get; set; }
+		[DispId(13)] Gamma Gamma { get; set; }
+		[DispId(14)] ColorEnable ColorEnable { get; set; }
+		[DispId(15)] WhiteBalance WhiteBalance { get; set; }
+		[DispId(16)] BacklightCompensation BacklightCompensation { get; set; }
+		[DispId(17)] Gain Gain { get; set; }
+		[DispId(18)] Pan Pan { get; set; }
+		[DispId(19)] Tilt Tilt { get; set; }
+		[DispId(20)] Roll Roll { get; set; }
+		[DispId(21)] Zoom Zoom { get; set; }
+		[DispId(22)] Exposure Exposure { get; set; }
+		[DispId(23)] Iris Iris { get; set; }
+		[DispId(24)] Focus Focus { get; set; }
+		[DispId(25)] AudioDevices AudioDevices { get; set; }
+		[DispId(26)] short AudioDevice { get; set; }
+		[DispId(27)] bool CaptureAudio { get; set; }
+		[DispId(28)] short VideoCompressor { get; set; }
+		[DispId(29)] short AudioCompressor { get; set; }
+		[DispId(30)] bool UseVideoCompressor { get; set; }
+		[DispId(31)] bool UseAudioCompressor { get; set; }
+		[DispId(32)] AudioCompressors AudioCompressors { get; set; }
+		[DispId(33)] bool ShowPreview { get; set; }
+		[DispId(34)] bool CaptureVideo { get; set; }
+		[DispId(35)] bool AspectRatio { get; set; }
+		[DispId(36)] [ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor { get; set; }
+		[DispId(37)] TVChannels TVChannels { get; set; }
+		[DispId(38)] short CountryCode { get; set; }
+		[DispId(39)] short Channel { get; set; }
+		[DispId(40)] bool TVMute { get; set; }
+		[DispId(41)] VideoInputs VideoInputs { get; set; }
+		[DispId(42)] short VideoInput { get; set; }
+		[DispId(43)] WMVProfiles WMVProfiles { get; set; }
+		[DispId(44)] short WMVProfile { get; set; }
+		[DispId(45)] bool OutputWMV { get; set; }
+		[DispId(46)] short VideoStandard { get; set; }
+		[DispId(47)] short FrameRate { get; set; }
+		[DispId(48)] string WMVCustomFileName { get; set; }
+		[DispId(49)] string LicenseKey { get; set; }
+		[DispId(50)] [ComAliasName("stdole.OLE_COLOR")] uint ControlBackColor { get; set; }
+		[DispId(51)] short AudioInputPin { get; set; }
+		[DispId(52)] AudioInputPins AudioInputPins { get; set; }
+		[DispId(53)] short TunerInput { get; set; }
+		[DispId(54)] short TunerMode { get; set; }
+		[DispId(55)] short SampleBufferMode { get; set; }
+		[DispId(56)] int ReceivedFullScreenHWnd { get; set; }
+		[DispId(57)] short ClearFullScreenType { get; set; }
+		[DispId(58)] short ClearFullScreenMouseButton { get; set; }
+		[DispId(59)] short ClearFullScreenKey { get; set; }
+		[DispId(60)] short CustomVideoWidth { get; set; }
+		[DispId(61)] short CustomVideoHeight { get; set; }
+		[DispId(62)] bool UseCustomVideoFormat { get; set; }
+		[DispId(63)] string CustomVideoColorFormat { get; set; }
+		[DispId(64)] short SyncMode { get; set; }
+		[DispId(65)] double SyncStreamOffset { get; set; }
+		[DispId(66)] bool UseDualDisplay { get; set; }
+		[DispId(67)] bool CustomVideoCard { get; set; }
+		[DispId(68)] bool UseMp4EncoderPlugin { get; set; }
+		[DispId(69)] int Mp4AudioSamplerate { get; set; }
+		[DispId(70)] int Mp4Audiobitrate { get; set; }
+		[DispId(71)] short Mp4Width { get; set; }
+		[DispId(72)] short Mp4Height { get; set; }
+		[DispId(73)] short Mp4FrameRate { get; set; }
+		[DispId(74)] short Mp4Audiochannel { get; set; }
+		[DispId(75)] int Mp4Videobitrate { get; set; }
+		[DispId(76)] string Mp4Album { get; set; }
+		[DispId(77)] string Mp4Author { get; set; }
+		[DispId(78)] string Mp4Comment { get; set; }
+		[DispId(79)] string Mp4Copyright { get; set; }
+		[DispId(80)] string Mp4Title { get; set; }
+		[DispId(81)] bool Mp4AspectRatio { get; set; }
+		[DispId(82)] bool PreviewCaptureAudio { get; set; }
+		[DispId(83)] CameraFocus CameraFocus { get; set; }
+		[DispId(84)] bool IsMsAccess { get; set; }
+		[DispId(85)] bool UseOldVMR { get; set; }
+		[DispId(86)] short Mp4GPUCodec { get; set; }
+		[DispId(87)] short Mp4NVIDAPreset { get; set; }
+		[DispId(152)] short PlaybackDevice { get; set; }
+		[DispId(153)] int SpectrumOwner { get; set; }
+		[DispId(154)] int SpectrumWidth { get; set; }
+		[DispId(155)] int SpectrumHeight { get; set; }
+		[DispId(157)] [ComAliasName("stdole.OLE_COLOR")] uint SpectrumSeparatorColor { get; set; }
+		[DispId(158)] [ComAliasName("stdole.OLE_COLOR")] uint SpectrumBarColor1 { get; set; }
+		[DispId(159)] [ComAliasName("stdole.OLE_COLOR")] uint SpectrumBarColor2 { get; set; }
+		[DispId(160)] bool SpectrumStereo { get; set; }
+		[DispId(161)] bool UseSpectrum { get; set; }
+		[DispId(163)] short IPCamWidth { get; set; }
+		[DispId(164)] short IPCamHeight { get; set; }
+		[DispId(165)] double IPCamFrameRate { get; set; }
+		[DispId(166)] int IPCamSetBufferSize { get; set; }
 	}
+
+	/// <summary>
+	/// The control's camera and video-processor settings. Only their names are known here: no
+	/// file calls a member on them or gives their GUIDs, so they are dispatch interfaces with no
+	/// members.
+	/// </summary>
+	[InterfaceType((short)2)]
+	public interface Brightness { }
+	[InterfaceType((short)2)]
+	public interface Contrast { }
+	[InterfaceType((short)2)]
+	public interface Hue { }
+	[InterfaceType((short)2)]
+	public interface Saturation { }
+	[InterfaceType((short)2)]
+	public interface Sharpness { }
+	[InterfaceType((short)2)]
+	public interface Gamma { }
+	[InterfaceType((short)2)]
+	public interface ColorEnable { }
+	[InterfaceType((short)2)]
+	public interface WhiteBalance { }
+	[InterfaceType((short)2)]
+	public interface BacklightCompensation { }
+	[InterfaceType((short)2)]
+	public interface Gain { }
+	[InterfaceType((short)2)]
+	public interface Pan { }
+	[InterfaceType((short)2)]
+	public interface Tilt { }
+	[InterfaceType((short)2)]
+	public interface Roll { }
+	[InterfaceType((short)2)]
+	public interface Zoom { }
+	[InterfaceType((short)2)]
+	public interface Exposure { }
+	[InterfaceType((short)2)]
+	public interface Iris { }
+	[InterfaceType((short)2)]
+	public interface Focus { }
+	[InterfaceType((short)2)]
+	public interface CameraFocus { }
 }

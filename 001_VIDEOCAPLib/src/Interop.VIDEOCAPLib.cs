@@ -32,6 +32,17 @@ namespace VIDEOCAPLib
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
+    /// <summary>
+    /// The coclass interface: new AudioCompressors() creates AudioCompressorsClass through it.
+    /// It carries the GUID of IAudioCompressors, its default interface.
+    /// </summary>
+    [ComImport]
+    [Guid("84AACB3E-E9E5-4DD2-A677-8A099A5BFF25")]
+    [CoClass(typeof(AudioCompressorsClass))]
+    public interface AudioCompressors : IAudioCompressors
+    {
+    }
+
     /// <summary>AudioDevices Class</summary>
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -53,6 +64,14 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>AudioDevices coclass interface</summary>
+    [ComImport]
+    [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
+    [CoClass(typeof(AudioDevicesClass))]
+    public interface AudioDevices : IAudioDevices
+    {
     }
 
     /// <summary>AudioInputPins Class</summary>
@@ -84,6 +103,14 @@ namespace VIDEOCAPLib
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
+    /// <summary>AudioInputPins coclass interface</summary>
+    [ComImport]
+    [Guid("84FE9018-73A2-4A83-B2E3-526B34D6907A")]
+    [CoClass(typeof(AudioInputPinsClass))]
+    public interface AudioInputPins : IAudioInputPins
+    {
+    }
+
     /// <summary>Devices Class</summary>
     [ComImport]
     [Guid("72A4219D-8FC1-4E2B-A9C1-77654FD3B5BB")]
@@ -106,6 +133,14 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>Devices coclass interface</summary>
+    [ComImport]
+    [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
+    [CoClass(typeof(DevicesClass))]
+    public interface Devices : IDevices
+    {
     }
 
     /// <summary>IAudioCompressors Interface</summary>
@@ -392,5 +427,13 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+
+    /// <summary>TVChannels coclass interface</summary>
+    [ComImport]
+    [Guid("5C67BD7A-E0FA-41EF-8A03-F04DE42B9705")]
+    [CoClass(typeof(TVChannelsClass))]
+    public interface TVChannels : ITVChannels
+    {
     }
 }

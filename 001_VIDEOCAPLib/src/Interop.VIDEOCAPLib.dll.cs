@@ -230,6 +230,134 @@ namespace VIDEOCAPLib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        /// <summary>
+        /// The properties of _DVideoCap, with the same DispIds.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(1)] public virtual extern short Device { get; set; }
+        [System.Runtime.InteropServices.DispId(2)] public virtual extern short VideoFormat { get; set; }
+        [System.Runtime.InteropServices.DispId(3)] public virtual extern VIDEOCAPLib.Devices Devices { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] public virtual extern VIDEOCAPLib.VideoFormats VideoFormats { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] public virtual extern VIDEOCAPLib.VideoCompressors VideoCompressors { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] public virtual extern bool CaptureMode { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] public virtual extern string CaptureFileName { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] public virtual extern VIDEOCAPLib.Brightness Brightness { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] public virtual extern VIDEOCAPLib.Contrast Contrast { get; set; }
+        [System.Runtime.InteropServices.DispId(10)] public virtual extern VIDEOCAPLib.Hue Hue { get; set; }
+        [System.Runtime.InteropServices.DispId(11)] public virtual extern VIDEOCAPLib.Saturation Saturation { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] public virtual extern VIDEOCAPLib.Sharpness Sharpness { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] public virtual extern VIDEOCAPLib.Gamma Gamma { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] public virtual extern VIDEOCAPLib.ColorEnable ColorEnable { get; set; }
+        [System.Runtime.InteropServices.DispId(15)] public virtual extern VIDEOCAPLib.WhiteBalance WhiteBalance { get; set; }
+        [System.Runtime.InteropServices.DispId(16)] public virtual extern VIDEOCAPLib.BacklightCompensation BacklightCompensation { get; set; }
+        [System.Runtime.InteropServices.DispId(17)] public virtual extern VIDEOCAPLib.Gain Gain { get; set; }
+        [System.Runtime.InteropServices.DispId(18)] public virtual extern VIDEOCAPLib.Pan Pan { get; set; }
+        [System.Runtime.InteropServices.DispId(19)] public virtual extern VIDEOCAPLib.Tilt Tilt { get; set; }
+        [System.Runtime.InteropServices.DispId(20)] public virtual extern VIDEOCAPLib.Roll Roll { get; set; }
+        [System.Runtime.InteropServices.DispId(21)] public virtual extern VIDEOCAPLib.Zoom Zoom { get; set; }
+        [System.Runtime.InteropServices.DispId(22)] public virtual extern VIDEOCAPLib.Exposure Exposure { get; set; }
+        [System.Runtime.InteropServices.DispId(23)] public virtual extern VIDEOCAPLib.Iris Iris { get; set; }
+        [System.Runtime.InteropServices.DispId(24)] public virtual extern VIDEOCAPLib.Focus Focus { get; set; }
+        [System.Runtime.InteropServices.DispId(25)] public virtual extern VIDEOCAPLib.AudioDevices AudioDevices { get; set; }
+        [System.Runtime.InteropServices.DispId(26)] public virtual extern short AudioDevice { get; set; }
+        [System.Runtime.InteropServices.DispId(27)] public virtual extern bool CaptureAudio { get; set; }
+        [System.Runtime.InteropServices.DispId(28)] public virtual extern short VideoCompressor { get; set; }
+        [System.Runtime.InteropServices.DispId(29)] public virtual extern short AudioCompressor { get; set; }
+        [System.Runtime.InteropServices.DispId(30)] public virtual extern bool UseVideoCompressor { get; set; }
+        [System.Runtime.InteropServices.DispId(31)] public virtual extern bool UseAudioCompressor { get; set; }
+        [System.Runtime.InteropServices.DispId(32)] public virtual extern VIDEOCAPLib.AudioCompressors AudioCompressors { get; set; }
+        [System.Runtime.InteropServices.DispId(33)] public virtual extern bool ShowPreview { get; set; }
+        [System.Runtime.InteropServices.DispId(34)] public virtual extern bool CaptureVideo { get; set; }
+        [System.Runtime.InteropServices.DispId(35)] public virtual extern bool AspectRatio { get; set; }
+        [System.Runtime.InteropServices.DispId(36)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint BackgroundColor { get; set; }
+        [System.Runtime.InteropServices.DispId(37)] public virtual extern VIDEOCAPLib.TVChannels TVChannels { get; set; }
+        [System.Runtime.InteropServices.DispId(38)] public virtual extern short CountryCode { get; set; }
+        [System.Runtime.InteropServices.DispId(39)] public virtual extern short Channel { get; set; }
+        [System.Runtime.InteropServices.DispId(40)] public virtual extern bool TVMute { get; set; }
+        [System.Runtime.InteropServices.DispId(41)] public virtual extern VIDEOCAPLib.VideoInputs VideoInputs { get; set; }
+        [System.Runtime.InteropServices.DispId(42)] public virtual extern short VideoInput { get; set; }
+        [System.Runtime.InteropServices.DispId(43)] public virtual extern VIDEOCAPLib.WMVProfiles WMVProfiles { get; set; }
+        [System.Runtime.InteropServices.DispId(44)] public virtual extern short WMVProfile { get; set; }
+        [System.Runtime.InteropServices.DispId(45)] public virtual extern bool OutputWMV { get; set; }
+        [System.Runtime.InteropServices.DispId(46)] public virtual extern short VideoStandard { get; set; }
+        [System.Runtime.InteropServices.DispId(47)] public virtual extern short FrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(48)] public virtual extern string WMVCustomFileName { get; set; }
+        [System.Runtime.InteropServices.DispId(49)] public virtual extern string LicenseKey { get; set; }
+        [System.Runtime.InteropServices.DispId(50)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint ControlBackColor { get; set; }
+        [System.Runtime.InteropServices.DispId(51)] public virtual extern short AudioInputPin { get; set; }
+        [System.Runtime.InteropServices.DispId(52)] public virtual extern VIDEOCAPLib.AudioInputPins AudioInputPins { get; set; }
+        [System.Runtime.InteropServices.DispId(53)] public virtual extern short TunerInput { get; set; }
+        [System.Runtime.InteropServices.DispId(54)] public virtual extern short TunerMode { get; set; }
+        [System.Runtime.InteropServices.DispId(55)] public virtual extern short SampleBufferMode { get; set; }
+        [System.Runtime.InteropServices.DispId(56)] public virtual extern int ReceivedFullScreenHWnd { get; set; }
+        [System.Runtime.InteropServices.DispId(57)] public virtual extern short ClearFullScreenType { get; set; }
+        [System.Runtime.InteropServices.DispId(58)] public virtual extern short ClearFullScreenMouseButton { get; set; }
+        [System.Runtime.InteropServices.DispId(59)] public virtual extern short ClearFullScreenKey { get; set; }
+        [System.Runtime.InteropServices.DispId(60)] public virtual extern short CustomVideoWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(61)] public virtual extern short CustomVideoHeight { get; set; }
+        [System.Runtime.InteropServices.DispId(62)] public virtual extern bool UseCustomVideoFormat { get; set; }
+        [System.Runtime.InteropServices.DispId(63)] public virtual extern string CustomVideoColorFormat { get; set; }
+        [System.Runtime.InteropServices.DispId(64)] public virtual extern short SyncMode { get; set; }
+        [System.Runtime.InteropServices.DispId(65)] public virtual extern double SyncStreamOffset { get; set; }
+        [System.Runtime.InteropServices.DispId(66)] public virtual extern bool UseDualDisplay { get; set; }
+        [System.Runtime.InteropServices.DispId(67)] public virtual extern bool CustomVideoCard { get; set; }
+        [System.Runtime.InteropServices.DispId(68)] public virtual extern bool UseMp4EncoderPlugin { get; set; }
+        [System.Runtime.InteropServices.DispId(69)] public virtual extern int Mp4AudioSamplerate { get; set; }
+        [System.Runtime.InteropServices.DispId(70)] public virtual extern int Mp4Audiobitrate { get; set; }
+        [System.Runtime.InteropServices.DispId(71)] public virtual extern short Mp4Width { get; set; }
+        [System.Runtime.InteropServices.DispId(72)] public virtual extern short Mp4Height { get; set; }
+        [System.Runtime.InteropServices.DispId(73)] public virtual extern short Mp4FrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(74)] public virtual extern short Mp4Audiochannel { get; set; }
+        [System.Runtime.InteropServices.DispId(75)] public virtual extern int Mp4Videobitrate { get; set; }
+        [System.Runtime.InteropServices.DispId(76)] public virtual extern string Mp4Album { get; set; }
+        [System.Runtime.InteropServices.DispId(77)] public virtual extern string Mp4Author { get; set; }
+        [System.Runtime.InteropServices.DispId(78)] public virtual extern string Mp4Comment { get; set; }
+        [System.Runtime.InteropServices.DispId(79)] public virtual extern string Mp4Copyright { get; set; }
+        [System.Runtime.InteropServices.DispId(80)] public virtual extern string Mp4Title { get; set; }
+        [System.Runtime.InteropServices.DispId(81)] public virtual extern bool Mp4AspectRatio { get; set; }
+        [System.Runtime.InteropServices.DispId(82)] public virtual extern bool PreviewCaptureAudio { get; set; }
+        [System.Runtime.InteropServices.DispId(83)] public virtual extern VIDEOCAPLib.CameraFocus CameraFocus { get; set; }
+        [System.Runtime.InteropServices.DispId(84)] public virtual extern bool IsMsAccess { get; set; }
+        [System.Runtime.InteropServices.DispId(85)] public virtual extern bool UseOldVMR { get; set; }
+        [System.Runtime.InteropServices.DispId(86)] public virtual extern short Mp4GPUCodec { get; set; }
+        [System.Runtime.InteropServices.DispId(87)] public virtual extern short Mp4NVIDAPreset { get; set; }
+        [System.Runtime.InteropServices.DispId(152)] public virtual extern short PlaybackDevice { get; set; }
+        [System.Runtime.InteropServices.DispId(153)] public virtual extern int SpectrumOwner { get; set; }
+        [System.Runtime.InteropServices.DispId(154)] public virtual extern int SpectrumWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(155)] public virtual extern int SpectrumHeight { get; set; }
+        [System.Runtime.InteropServices.DispId(157)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SpectrumSeparatorColor { get; set; }
+        [System.Runtime.InteropServices.DispId(158)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SpectrumBarColor1 { get; set; }
+        [System.Runtime.InteropServices.DispId(159)] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] public virtual extern uint SpectrumBarColor2 { get; set; }
+        [System.Runtime.InteropServices.DispId(160)] public virtual extern bool SpectrumStereo { get; set; }
+        [System.Runtime.InteropServices.DispId(161)] public virtual extern bool UseSpectrum { get; set; }
+        [System.Runtime.InteropServices.DispId(163)] public virtual extern short IPCamWidth { get; set; }
+        [System.Runtime.InteropServices.DispId(164)] public virtual extern short IPCamHeight { get; set; }
+        [System.Runtime.InteropServices.DispId(165)] public virtual extern double IPCamFrameRate { get; set; }
+        [System.Runtime.InteropServices.DispId(166)] public virtual extern int IPCamSetBufferSize { get; set; }
+        /// <summary>
+        /// The events of _DVideoCapEvents_Event. Adding a handler makes the runtime create the
+        /// _DVideoCapEvents_EventProvider that the interface names, on this object.
+        /// </summary>
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_ClickEventHandler Click;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_DblClickEventHandler DblClick;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_DeviceChangeEventHandler DeviceChange;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler SampleBuffer;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_CustomVideoFormatErrorEventHandler CustomVideoFormatError;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler Capturing;
+        public virtual extern event VIDEOCAPLib._DVideoCapEvents_IPCamEndOfStreamEventHandler IPCamEndOfStream;
+    }
+
+    /// <summary>
+    /// The coclass interface: new VideoCap() creates VideoCapClass through it. It has the GUID of
+    /// _DVideoCap, its default interface, and also carries the control's events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("43510FCA-3010-43D1-9952-B8B712B9869C"), System.Runtime.InteropServices.CoClass(typeof(VIDEOCAPLib.VideoCapClass))]
+    public interface VideoCap : VIDEOCAPLib._DVideoCap, VIDEOCAPLib._DVideoCapEvents_Event {
     }
 
     /// <summary>
@@ -239,6 +367,10 @@ namespace VIDEOCAPLib {
     public class VideoCompressorClass : VIDEOCAPLib.IVideoCompressor, VideoCompressor {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(2)]
         public virtual extern bool ShowPropertyPage();
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("23A87658-4229-4F90-8E1A-05EBB407B71B"), System.Runtime.InteropServices.CoClass(typeof(VIDEOCAPLib.VideoCompressorClass))]
+    public interface VideoCompressor : VIDEOCAPLib.IVideoCompressor {
     }
 
     /// <summary>
@@ -274,6 +406,10 @@ namespace VIDEOCAPLib {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("19534C76-9593-4369-B2EF-7163D0AC5553"), System.Runtime.InteropServices.CoClass(typeof(VIDEOCAPLib.VideoCompressorsClass))]
+    public interface VideoCompressors : VIDEOCAPLib.IVideoCompressors {
+    }
+
     /// <summary>
     /// A creatable collection coclass that implements IEnumerable, like VideoCompressorsClass.
     /// </summary>
@@ -303,5 +439,9 @@ namespace VIDEOCAPLib {
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8"), System.Runtime.InteropServices.CoClass(typeof(VIDEOCAPLib.VideoFormatsClass))]
+    public interface VideoFormats : VIDEOCAPLib.IVideoFormats {
     }
 }

@@ -115,6 +115,29 @@ using System.Runtime.InteropServices;
     }
 
     /// <summary>
+    /// The .NET events of _DVideoCapEvents, one per method. Adding a handler on the control makes
+    /// the runtime create the event provider named here, which advises a sink on the control's
+    /// connection point.
+    /// </summary>
+    [ComVisible(false)]
+    [ComEventInterface(typeof(_DVideoCapEvents), typeof(_DVideoCapEvents_EventProvider))]
+    public interface _DVideoCapEvents_Event {
+        event _DVideoCapEvents_ClickEventHandler Click;
+        event _DVideoCapEvents_MouseMoveEventHandler MouseMove;
+        event _DVideoCapEvents_DblClickEventHandler DblClick;
+        event _DVideoCapEvents_DeviceChangeEventHandler DeviceChange;
+        event _DVideoCapEvents_SampleBufferEventHandler SampleBuffer;
+        event _DVideoCapEvents_KeyDownEventHandler KeyDown;
+        event _DVideoCapEvents_KeyUpEventHandler KeyUp;
+        event _DVideoCapEvents_CustomVideoFormatErrorEventHandler CustomVideoFormatError;
+        event _DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        event _DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+        event _DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2;
+        event _DVideoCapEvents_CapturingEventHandler Capturing;
+        event _DVideoCapEvents_IPCamEndOfStreamEventHandler IPCamEndOfStream;
+    }
+
+    /// <summary>
     /// Each delegate repeats the parameter list of its interface method and must keep it identical,
     /// including ref modifiers, for a handler to be bound to that event.
     /// </summary>
