@@ -80,6 +80,48 @@ namespace WMVPROFILEEDITORLib {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// The finalizer logic: unadvises every sink still listed and releases the connection
+        /// point. Both fields end null, and no exception escapes.
+        /// </summary>
+        public void Finalize() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        foreach (_DWMVProfileEditorEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The editor's event source. The sink helper implements it and it has no members; its IID is
+    /// the one the provider's Init bytes spell.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("899BDC5C-4F40-400A-A524-A7DC2C61841B")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    public interface _DWMVProfileEditorEvents {
+    }
+    
+    /// <summary>
+    /// Names the source interface and the provider that the runtime creates for it. The source
+    /// has no methods, so there are no events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DWMVProfileEditorEvents), typeof(_DWMVProfileEditorEvents_EventProvider))]
+    public interface _DWMVProfileEditorEvents_Event {
     }
     
     /// <summary>
@@ -113,6 +155,15 @@ namespace WMVPROFILEEDITORLib {
     }
     
     /// <summary>
+    /// The coclass interface that new AudioCodecs() creates AudioCodecsClass through, with the GUID of IAudioCodecs.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1B2D3B6E-1623-47BC-813C-4C953395A735")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AudioCodecsClass))]
+    public interface AudioCodecs : IAudioCodecs {
+    }
+    
+    /// <summary>
     /// Same pattern as AudioCodecsClass. The Find/FindName pair uses DispIds 3 and 2 of
     /// IAudioFormats.
     /// </summary>
@@ -130,6 +181,15 @@ namespace WMVPROFILEEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern short FindAudioFormat([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strName);
+    }
+    
+    /// <summary>
+    /// The coclass interface that new AudioFormats() creates AudioFormatsClass through, with the GUID of IAudioFormats.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8EA63A90-B82B-48C5-8B2B-1A105DB990E7")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AudioFormatsClass))]
+    public interface AudioFormats : IAudioFormats {
     }
     
     /// <summary>
@@ -239,6 +299,15 @@ namespace WMVPROFILEEDITORLib {
     }
     
     /// <summary>
+    /// The coclass interface that new Languages() creates LanguagesClass through, with the GUID of ILanguages.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B57F2A8D-CA8B-47EE-9F1A-CD92A0ABB1A1")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LanguagesClass))]
+    public interface Languages : ILanguages {
+    }
+    
+    /// <summary>
     /// Flag 2 is FCanCreate. Calls reach the component by DispId through IVideoCodecs.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("3DC32158-F128-4F46-A20D-F076A6632592")]
@@ -255,6 +324,15 @@ namespace WMVPROFILEEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern short FindVideoCodec([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strName);
+    }
+    
+    /// <summary>
+    /// The coclass interface that new VideoCodecs() creates VideoCodecsClass through, with the GUID of IVideoCodecs.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9F147551-86BA-4DDD-8873-FAB85BAEE8AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VideoCodecsClass))]
+    public interface VideoCodecs : IVideoCodecs {
     }
     
     /// <summary>
@@ -349,6 +427,16 @@ namespace WMVPROFILEEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+    }
+    
+    /// <summary>
+    /// The coclass interface that new WMVProfileEditor() creates WMVProfileEditorClass through,
+    /// with the GUID of _DWMVProfileEditor; it also carries the editor's events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F04AF314-58FD-43F0-A9A4-6B3D11BFC563")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMVProfileEditorClass))]
+    public interface WMVProfileEditor : _DWMVProfileEditor, _DWMVProfileEditorEvents_Event {
     }
     
     /// <summary>
