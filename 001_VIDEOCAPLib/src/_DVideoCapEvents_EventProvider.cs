@@ -768,7 +768,8 @@ namespace VIDEOCAPLib
         }
 
         /// <summary>
-        /// Runs the finalizer logic now and then stops the GC from running it a second time.
+        /// Runs the finalizer logic now. C# makes that Finalize an ordinary method, which the GC
+        /// never calls, so Dispose is what unadvises the sinks that are left.
         /// </summary>
         public void Dispose()
         {
