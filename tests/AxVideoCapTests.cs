@@ -6,7 +6,7 @@ using VIDEOCAPLib;
 using Xunit;
 
 /// <summary>
-/// Part 002: the control's events reach AxVideoCap's .NET events through its multicaster, and
+/// AxVIDEOCAPLib: the control's events reach AxVideoCap's .NET events through its multicaster, and
 /// the wrapper refuses use before a control is attached.
 /// </summary>
 public class AxVideoCapTests

@@ -7,7 +7,7 @@ using VIDEOCAPLib;
 using Xunit;
 
 /// <summary>
-/// Part 001: handlers added through _DVideoCapEvents_Event, on the provider that its
+/// VIDEOCAPLib: handlers added through _DVideoCapEvents_Event, on the provider that its
 /// ComEventInterface attribute names, reach .NET when the control raises the event.
 /// </summary>
 public class EventProviderTests
