@@ -1,4 +1,3 @@
-// Microsoft_DaltaBexDVR/Interop.VIDEOCAPLib.dll.cs
 namespace VIDEOCAPLib {
     /// <summary>
     /// The class is a COM coclass with no class interface of its own. TypeLibType 38 combines the
