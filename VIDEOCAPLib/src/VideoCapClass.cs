@@ -1,11 +1,11 @@
 namespace VIDEOCAPLib {
     /// <summary>
-    /// The class is a COM coclass with no class interface of its own. TypeLibType 38 combines the
-    /// can-create, licensed and control flags, so creating it may need a runtime license.
+    /// The class is a COM coclass with no class interface of its own. Its type library flags mark
+    /// it creatable, licensed and a control, so creating it may need a runtime license.
     /// ComSourceInterfaces lists event interface names separated by nulls and ends with a double
     /// null, so keep that terminator if another source interface is added.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AA408ECC-E50B-401F-8036-021E81B9E5A1"), System.Runtime.InteropServices.TypeLibType((short) 38), System.Runtime.InteropServices.ClassInterface((short) 0), System.Runtime.InteropServices.ComSourceInterfaces("VIDEOCAPLib._DVideoCapEvents\0\0")]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AA408ECC-E50B-401F-8036-021E81B9E5A1"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.ComSourceInterfaces("VIDEOCAPLib._DVideoCapEvents\0\0")]
     public class VideoCapClass : VIDEOCAPLib._DVideoCap, VideoCap, VIDEOCAPLib._DVideoCapEvents_Event {
         /// <summary>
         /// Each member carries a DispId that must match the type library. The dispatch ids do not
@@ -360,9 +360,9 @@ namespace VIDEOCAPLib {
     }
 
     /// <summary>
-    /// A creatable coclass, since TypeLibType 2 is the can-create flag, with no class interface.
+    /// A creatable coclass with no class interface.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2D4001B8-FF82-40BC-9D44-6FE62719D870"), System.Runtime.InteropServices.TypeLibType((short) 2), System.Runtime.InteropServices.ClassInterface((short) 0)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2D4001B8-FF82-40BC-9D44-6FE62719D870"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VideoCompressorClass : VIDEOCAPLib.IVideoCompressor, VideoCompressor {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(2)]
         public virtual extern bool ShowPropertyPage();
@@ -375,7 +375,7 @@ namespace VIDEOCAPLib {
     /// <summary>
     /// A creatable collection coclass. It implements IEnumerable through the new-enum member below.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("36EFD2AC-43C5-497A-959D-24E1C1B42D10"), System.Runtime.InteropServices.TypeLibType((short) 2), System.Runtime.InteropServices.ClassInterface((short) 0)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("36EFD2AC-43C5-497A-959D-24E1C1B42D10"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VideoCompressorsClass : VIDEOCAPLib.IVideoCompressors, VideoCompressors, System.Collections.IEnumerable {
         /// <summary>
         /// The index is a short, the same index space used by FindVideoCompressorName.
@@ -398,7 +398,7 @@ namespace VIDEOCAPLib {
         /// browsers. The custom marshaler wraps the COM IEnumVARIANT as an IEnumerator, which is
         /// what lets foreach run over the collection.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short) 1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
@@ -412,7 +412,7 @@ namespace VIDEOCAPLib {
     /// <summary>
     /// A creatable collection coclass that implements IEnumerable, like VideoCompressorsClass.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D1BF552D-235F-487D-B886-BEA11B61149B"), System.Runtime.InteropServices.TypeLibType((short) 2), System.Runtime.InteropServices.ClassInterface((short) 0)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D1BF552D-235F-487D-B886-BEA11B61149B"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VideoFormatsClass : VIDEOCAPLib.IVideoFormats, VideoFormats, System.Collections.IEnumerable {
         /// <summary>
         /// Width and height are ints here, although the index is a short.
@@ -433,7 +433,7 @@ namespace VIDEOCAPLib {
         /// The same new-enum pattern as the compressor collection: DispId -4 plus the enumerator
         /// marshaler is what makes foreach work on the formats.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc((short) 1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]

@@ -4,10 +4,10 @@ namespace VIDEOCAPLib {
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Coclass wrapper (ClassInterface 0 means no generated class interface); its members forward
+	/// Coclass wrapper with no generated class interface; its members forward
 	/// by DispId to the COM object, so these DispIds must match the registered type library.
 	/// </summary>
-	[ComImport, Guid("A70FCE9D-3CAF-4BB1-81D1-122378FB2BAC"), TypeLibType((short)2), ClassInterface((short)0)]
+	[ComImport, Guid("A70FCE9D-3CAF-4BB1-81D1-122378FB2BAC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class VideoInputsClass : IVideoInputs, VideoInputs, System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -24,12 +24,12 @@ namespace VIDEOCAPLib {
 		/// custom marshaler wraps it as an IEnumerator, which is what lets foreach work over the
 		/// inputs.
 		/// </summary>
-		[DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+		[DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 
-	[ComImport, Guid("C074F5D8-D530-45CF-A1DE-B492D499967C"), TypeLibType((short)2), ClassInterface((short)0)]
+	[ComImport, Guid("C074F5D8-D530-45CF-A1DE-B492D499967C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class WMVProfilesClass : IWMVProfiles, WMVProfiles, System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -48,7 +48,7 @@ namespace VIDEOCAPLib {
 		/// DispId -4 (DISPID_NEWENUM), marshaled to IEnumerator through IEnumVARIANT as for the
 		/// video input list, so foreach works over the profiles.
 		/// </summary>
-		[DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+		[DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
@@ -67,11 +67,11 @@ namespace VIDEOCAPLib {
 	}
 
 	/// <summary>
-	/// Dispatch-only interface (InterfaceType 2): every call goes through IDispatch by DispId, so
+	/// Dispatch-only interface: every call goes through IDispatch by DispId, so
 	/// the DispId values must keep matching the control's type library, while member order and
 	/// names here do not affect binding.
 	/// </summary>
-	[ComImport, Guid("43510FCA-3010-43D1-9952-B8B712B9869C"), TypeLibType((short)0x1010), InterfaceType((short)2)]
+	[ComImport, Guid("43510FCA-3010-43D1-9952-B8B712B9869C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DVideoCap {
 		/// <summary>
 		/// PreserveSig is set on every member, so HRESULT failures are not turned into exceptions
@@ -381,40 +381,40 @@ namespace VIDEOCAPLib {
 	/// file calls a member on them or gives their GUIDs, so they are dispatch interfaces with no
 	/// members.
 	/// </summary>
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Brightness { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Contrast { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Hue { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Saturation { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Sharpness { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Gamma { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface ColorEnable { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface WhiteBalance { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface BacklightCompensation { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Gain { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Pan { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Tilt { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Roll { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Zoom { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Exposure { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Iris { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Focus { }
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface CameraFocus { }
 }

@@ -112,7 +112,7 @@ namespace WMVPROFILEEDITORLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("899BDC5C-4F40-400A-A524-A7DC2C61841B")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DWMVProfileEditorEvents {
     }
     
@@ -126,11 +126,10 @@ namespace WMVPROFILEEDITORLib {
     
     /// <summary>
     /// ComImport plus Guid makes this the component's CLSID, so new AudioCodecsClass() creates the
-    /// object through COM. If the class is not registered, it throws COMException. Flag 2 is
-    /// TypeLibTypeFlags.FCanCreate.
+    /// object through COM. If the class is not registered, it throws COMException.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("F4041F2B-2484-4325-A75A-A04802FB6E6F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class AudioCodecsClass : IAudioCodecs, AudioCodecs {
@@ -168,7 +167,7 @@ namespace WMVPROFILEEDITORLib {
     /// IAudioFormats.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("61A37768-2EC6-4ACF-84A0-38BE96F9FD24")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class AudioFormatsClass : IAudioFormats, AudioFormats {
@@ -194,13 +193,12 @@ namespace WMVPROFILEEDITORLib {
     
     /// <summary>
     /// A pure dispatch interface is called through IDispatch::Invoke by DispId, not by vtable slot.
-    /// Member order is free, but the DispIds must match the component's type library. 4096 is
-    /// TypeLibTypeFlags.FDispatchable.
+    /// Member order is free, but the DispIds must match the component's type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1B2D3B6E-1623-47BC-813C-4C953395A735")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAudioCodecs {
 
         /// <summary>
@@ -227,7 +225,7 @@ namespace WMVPROFILEEDITORLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8EA63A90-B82B-48C5-8B2B-1A105DB990E7")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAudioFormats {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -247,7 +245,7 @@ namespace WMVPROFILEEDITORLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B57F2A8D-CA8B-47EE-9F1A-CD92A0ABB1A1")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ILanguages {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -266,7 +264,7 @@ namespace WMVPROFILEEDITORLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9F147551-86BA-4DDD-8873-FAB85BAEE8AE")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IVideoCodecs {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -280,10 +278,10 @@ namespace WMVPROFILEEDITORLib {
     }
     
     /// <summary>
-    /// Flag 2 is FCanCreate. Calls reach the component by DispId through ILanguages.
+    /// Calls reach the component by DispId through ILanguages.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("9FC34C20-74DC-46CF-A8F0-5990DE8ADE79")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class LanguagesClass : ILanguages, Languages {
@@ -308,10 +306,10 @@ namespace WMVPROFILEEDITORLib {
     }
     
     /// <summary>
-    /// Flag 2 is FCanCreate. Calls reach the component by DispId through IVideoCodecs.
+    /// Calls reach the component by DispId through IVideoCodecs.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("3DC32158-F128-4F46-A20D-F076A6632592")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class VideoCodecsClass : IVideoCodecs, VideoCodecs {
@@ -335,11 +333,8 @@ namespace WMVPROFILEEDITORLib {
     public interface VideoCodecs : IVideoCodecs {
     }
     
-    /// <summary>
-    /// 38 combines FCanCreate (2), FLicensed (4) and FControl (32).
-    /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("AEDF0925-71C2-429E-BC54-B14F26FEAAD0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WMVPROFILEEDITORLib._DWMVProfileEditorEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -439,13 +434,10 @@ namespace WMVPROFILEEDITORLib {
     public interface WMVProfileEditor : _DWMVProfileEditor, _DWMVProfileEditorEvents_Event {
     }
     
-    /// <summary>
-    /// 4112 is FDispatchable (4096) plus FHidden (16).
-    /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F04AF314-58FD-43F0-A9A4-6B3D11BFC563")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _DWMVProfileEditor {
 
         /// <summary>
