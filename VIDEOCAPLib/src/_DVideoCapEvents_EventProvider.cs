@@ -29,18 +29,13 @@ namespace VIDEOCAPLib
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid tmpGuid = new Guid(new byte[] { 1, 0x4c, 0x44, 0xb8, 0x9f, 0x53, 0x76, 0x47, 0xb0, 0x92, 0xf5, 0x93, 0xb7, 0xae, 0x8c, 0xc2 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pConnectionPoint);
-            m_ConnectionPoint = pConnectionPoint;
+            Guid eventsInterfaceId = new Guid(new byte[] { 1, 0x4c, 0x44, 0xb8, 0x9f, 0x53, 0x76, 0x47, 0xb0, 0x92, 0xf5, 0x93, 0xb7, 0xae, 0x8c, 0xc2 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
         public void add_Click(_DVideoCapEvents_ClickEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             // The lock serialises adds and removes across all events, because they share one
             // connection point and one sink list.
             lock (this)
@@ -48,15 +43,12 @@ namespace VIDEOCAPLib
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
                 // Advise must succeed before the sink is recorded. If it throws, the list is left
-                // unchanged and the handler is not registered.
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                // The cookie is kept on the sink because Unadvise needs it to drop exactly this
-                // subscription.
-                sinkHelper.m_dwCookie = tempCookie;
+                // unchanged and the handler is not registered. The cookie is kept on the sink
+                // because Unadvise needs it to drop exactly this subscription.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -74,14 +66,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     // Sinks made for other events have a null Click delegate and are skipped by
                     // the null check.
@@ -112,19 +101,14 @@ namespace VIDEOCAPLib
 
         public void add_MouseMove(_DVideoCapEvents_MouseMoveEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -137,14 +121,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_MouseMoveDelegate != null && (sinkHelper.m_MouseMoveDelegate.Equals(handler)))
                     {
@@ -166,19 +147,14 @@ namespace VIDEOCAPLib
 
         public void add_DblClick(_DVideoCapEvents_DblClickEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -191,14 +167,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_DblClickDelegate != null && (sinkHelper.m_DblClickDelegate.Equals(handler)))
                     {
@@ -220,19 +193,14 @@ namespace VIDEOCAPLib
 
         public void add_DeviceChange(_DVideoCapEvents_DeviceChangeEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_DeviceChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -245,14 +213,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_DeviceChangeDelegate != null && (sinkHelper.m_DeviceChangeDelegate.Equals(handler)))
                     {
@@ -274,19 +239,14 @@ namespace VIDEOCAPLib
 
         public void add_SampleBuffer(_DVideoCapEvents_SampleBufferEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SampleBufferDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -299,14 +259,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_SampleBufferDelegate != null && (sinkHelper.m_SampleBufferDelegate.Equals(handler)))
                     {
@@ -328,19 +285,14 @@ namespace VIDEOCAPLib
 
         public void add_KeyDown(_DVideoCapEvents_KeyDownEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_KeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -353,14 +305,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_KeyDownDelegate != null && (sinkHelper.m_KeyDownDelegate.Equals(handler)))
                     {
@@ -382,19 +331,14 @@ namespace VIDEOCAPLib
 
         public void add_KeyUp(_DVideoCapEvents_KeyUpEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_KeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -407,14 +351,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_KeyUpDelegate != null && (sinkHelper.m_KeyUpDelegate.Equals(handler)))
                     {
@@ -436,19 +377,14 @@ namespace VIDEOCAPLib
 
         public void add_CustomVideoFormatError(_DVideoCapEvents_CustomVideoFormatErrorEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_CustomVideoFormatErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -461,14 +397,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_CustomVideoFormatErrorDelegate != null && (sinkHelper.m_CustomVideoFormatErrorDelegate.Equals(handler)))
                     {
@@ -490,19 +423,14 @@ namespace VIDEOCAPLib
 
         public void add_FullScreenKeyDown(_DVideoCapEvents_FullScreenKeyDownEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FullScreenKeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -515,14 +443,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_FullScreenKeyDownDelegate != null && (sinkHelper.m_FullScreenKeyDownDelegate.Equals(handler)))
                     {
@@ -544,19 +469,14 @@ namespace VIDEOCAPLib
 
         public void add_FullScreenKeyUp(_DVideoCapEvents_FullScreenKeyUpEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FullScreenKeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -569,14 +489,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_FullScreenKeyUpDelegate != null && (sinkHelper.m_FullScreenKeyUpDelegate.Equals(handler)))
                     {
@@ -598,19 +515,14 @@ namespace VIDEOCAPLib
 
         public void add_SampleBuffer2(_DVideoCapEvents_SampleBuffer2EventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SampleBuffer2Delegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -623,14 +535,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_SampleBuffer2Delegate != null && (sinkHelper.m_SampleBuffer2Delegate.Equals(handler)))
                     {
@@ -652,19 +561,14 @@ namespace VIDEOCAPLib
 
         public void add_Capturing(_DVideoCapEvents_CapturingEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_CapturingDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -677,14 +581,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_CapturingDelegate != null && (sinkHelper.m_CapturingDelegate.Equals(handler)))
                     {
@@ -706,19 +607,14 @@ namespace VIDEOCAPLib
 
         public void add_IPCamEndOfStream(_DVideoCapEvents_IPCamEndOfStreamEventHandler handler)
         {
-            int tempCookie;
-            _DVideoCapEvents_SinkHelper sinkHelper;
-
             lock (this)
             {
                 if (m_ConnectionPoint == null)
                     Init();
 
-                sinkHelper = new _DVideoCapEvents_SinkHelper();
-                tempCookie = 0;
+                _DVideoCapEvents_SinkHelper sinkHelper = new _DVideoCapEvents_SinkHelper();
 
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_IPCamEndOfStreamDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -731,14 +627,11 @@ namespace VIDEOCAPLib
                 if (m_aEventSinkHelpers == null)
                     return;
 
-                int count;
-                count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers.Count;
 
-                int i;
-                for (i = 0; i < count; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    _DVideoCapEvents_SinkHelper sinkHelper;
-                    sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    _DVideoCapEvents_SinkHelper sinkHelper = (_DVideoCapEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                     if (sinkHelper.m_IPCamEndOfStreamDelegate != null && (sinkHelper.m_IPCamEndOfStreamDelegate.Equals(handler)))
                     {

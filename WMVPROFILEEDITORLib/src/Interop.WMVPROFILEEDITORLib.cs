@@ -37,12 +37,11 @@ namespace WMVPROFILEEDITORLib {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // These 16 bytes are the IID handed to FindConnectionPoint, so they must name the
             // outgoing interface the container exposes. Guid(byte[]) needs exactly 16 bytes and
             // reads the first three fields little-endian, so the bytes cannot be rewritten as a
             // GUID string in the order shown.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
                         92,
                         220,
                         155,
@@ -60,9 +59,8 @@ namespace WMVPROFILEEDITORLib {
                         132,
                         27});
             // This ComTypes method is not PreserveSig, so a container without this connection
-            // point throws a COMException here instead of returning a null pCP.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            // point throws a COMException here instead of returning a null connection point.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             // Created only after the lookup succeeds, so the list is still null if
             // FindConnectionPoint threw.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -73,7 +71,7 @@ namespace WMVPROFILEEDITORLib {
         /// IConnectionPointContainer throws InvalidCastException here, not later in Init.
         /// </summary>
         public _DWMVProfileEditorEvents_EventProvider(object pContainer) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pContainer));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
         }
         
         public void Dispose() {
