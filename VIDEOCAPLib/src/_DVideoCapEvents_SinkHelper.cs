@@ -144,33 +144,33 @@ namespace VIDEOCAPLib
         /// Unlike KeyDown, the key code here is passed by value, so handler changes to it go
         /// nowhere.
         /// </summary>
-        public void FullScreenKeyDown(short keyCode, short shift)
+        public void FullScreenKeyDown(short keyChar, short flags)
         {
             if (m_FullScreenKeyDownDelegate != null)
             {
-                m_FullScreenKeyDownDelegate(keyCode, shift);
+                m_FullScreenKeyDownDelegate(keyChar, flags);
                 return;
             }
         }
 
-        public void FullScreenKeyUp(short keyCode, short shift)
+        public void FullScreenKeyUp(short keyChar, short flags)
         {
             if (m_FullScreenKeyUpDelegate != null)
             {
-                m_FullScreenKeyUpDelegate(keyCode, shift);
+                m_FullScreenKeyUpDelegate(keyChar, flags);
                 return;
             }
         }
 
         /// <summary>
-        /// Here the data arrives as a plain int by value, in contrast to SampleBuffer's
-        /// by-reference parameter.
+        /// Here only the buffer's length arrives, by value, in contrast to SampleBuffer's
+        /// by-reference buffer parameter.
         /// </summary>
-        public void SampleBuffer2(short width, short height, double sampleTime, int data)
+        public void SampleBuffer2(short width, short height, double sampleTime, int bufferLength)
         {
             if (m_SampleBuffer2Delegate != null)
             {
-                m_SampleBuffer2Delegate(width, height, sampleTime, data);
+                m_SampleBuffer2Delegate(width, height, sampleTime, bufferLength);
                 return;
             }
         }
@@ -178,11 +178,11 @@ namespace VIDEOCAPLib
         /// <summary>
         /// Relays capture progress counters as given. Nothing is summed or checked here.
         /// </summary>
-        public void Capturing(int frames, int dropped, int duration, int size)
+        public void Capturing(int frames, int droppedFrames, int seconds, int tenths)
         {
             if (m_CapturingDelegate != null)
             {
-                m_CapturingDelegate(frames, dropped, duration, size);
+                m_CapturingDelegate(frames, droppedFrames, seconds, tenths);
                 return;
             }
         }
